@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace HI_BOB_Dispatcher
+{
+    public class SingleUpload : Activity
+    {
+    }
+}
